@@ -10,7 +10,7 @@ namespace PhoneHelper
 {
     public partial class FrmMain : Form
     {
-        private string filename = "\\program files\\phonehelper\\PreStoredPrefix.txt";
+        internal static string filename = "\\program files\\phonehelper\\PreStoredPrefix.txt";
         /// <summary>
         /// Caret positions saved when a box loses focus. A keypad click takes focus away, so
         /// PressButton restores these before it edits.
@@ -36,7 +36,7 @@ namespace PhoneHelper
         /// If the line count is odd, the last ReadLine returns null and the item ends in ": ". If
         /// the file is missing, the list is left as it was.
         /// </summary>
-        private void LoadPrestored(ListBox box)
+        internal static void LoadPrestored(ListBox box)
         {
             if (System.IO.File.Exists(filename))
             {
