@@ -117,12 +117,12 @@ namespace PhoneHelper
             if (preFocused)
             {
                 tb = this.txtPrefix;
-                tb.SelectionStart = preSelStar;
+                tb.Select(preSelStar, 0);
             }
             else
             {
                 tb = this.txtOrigin;
-                tb.SelectionStart = oriSelStar;
+                tb.Select(oriSelStar, 0);
             }
             // Focus is restored so the next keypad click fires LostFocus again and saves the caret
             // after this edit.
