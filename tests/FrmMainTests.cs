@@ -56,7 +56,7 @@ public class FrmMainTests
     [Fact]
     public void PrestoredPrefixIsPickedAndReloaded()
     {
-        File.WriteAllText(Ui.PrefixFile, "UK\n0044\nCheap\n1010\n");
+        File.WriteAllText(FrmMain.filename, "UK\n0044\nCheap\n1010\n");
         FrmMain frm = Ui.Open("8");
         Assert.Equal(new[] { "UK: 0044", "Cheap: 1010" }, Ui.Items(frm, "lbPreStore"));
         ((ListBox)frm.Controls["lbPreStore"]).SelectedIndex = 1;
@@ -64,10 +64,10 @@ public class FrmMainTests
         Assert.Equal("10109", frm.Controls["txtPrefix"].Text);
 
         MenuItem reload = frm.Menu.MenuItems[1].MenuItems[2];
-        File.WriteAllText(Ui.PrefixFile, "Odd\n");
+        File.WriteAllText(FrmMain.filename, "Odd\n");
         reload.PerformClick();
         Assert.Equal(new[] { "Odd: " }, Ui.Items(frm, "lbPreStore"));
-        File.Delete(Ui.PrefixFile);
+        File.Delete(FrmMain.filename);
         reload.PerformClick();
         Assert.Equal(new[] { "Odd: " }, Ui.Items(frm, "lbPreStore"));
         frm.Close();

@@ -9,7 +9,7 @@ public class FrmSetupTests
     [Fact]
     public void PairsSavedInSetupShowInTheDialer()
     {
-        File.WriteAllText(Ui.PrefixFile, "Old\n1\n");
+        File.WriteAllText(FrmMain.filename, "Old\n1\n");
         FrmMain frm = Ui.Open("8");
         frm.Menu.MenuItems[1].MenuItems[1].PerformClick();
         FrmSetup setup = Application.OpenForms.OfType<FrmSetup>().Single();

@@ -6,6 +6,7 @@ using PhoneHelper;
 using Xunit;
 
 // The forms share one display and the prefix file, so the tests run one at a time.
+// They run without MONO_IOMAP, so FrmMain.filename is a file in the working folder.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
@@ -13,9 +14,6 @@ using Xunit;
 /// </summary>
 static class Ui
 {
-    // FrmMain's prefix file; the tests run without MONO_IOMAP, so it is a file in the working folder.
-    public const string PrefixFile = "\\program files\\phonehelper\\PreStoredPrefix.txt";
-
     static Ui()
     {
         File.WriteAllText("contacts.txt", "7;0123;;;0456;;;;;0789\n8;;0222\n");
