@@ -15,8 +15,8 @@ namespace PhoneHelper
         /// Caret positions saved when a box loses focus. A keypad click takes focus away, so
         /// PressButton restores these before it edits.
         /// </summary>
-        private int preSelStar;
-        private int oriSelStar;
+        private int preSelStart;
+        private int oriSelStart;
         private string []argv;		// Programm Argument
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace PhoneHelper
             // txtOrigin.
             if (lbNo.Items.Count > 0)
                 lbNo.SelectedIndex = 0;
-            preSelStar = 0; oriSelStar = 0;
+            preSelStart = 0; oriSelStart = 0;
             txtPrefix.Focus();
         }
 
@@ -117,12 +117,12 @@ namespace PhoneHelper
             if (preFocused)
             {
                 tb = this.txtPrefix;
-                tb.Select(preSelStar, 0);
+                tb.Select(preSelStart, 0);
             }
             else
             {
                 tb = this.txtOrigin;
-                tb.Select(oriSelStar, 0);
+                tb.Select(oriSelStart, 0);
             }
             // Focus is restored so the next keypad click fires LostFocus again and saves the caret
             // after this edit.
@@ -146,7 +146,7 @@ namespace PhoneHelper
 
         private void txtPrefix_LostFocus(object sender, EventArgs e)
         {
-            preSelStar = this.txtPrefix.SelectionStart;
+            preSelStart = this.txtPrefix.SelectionStart;
             preFocused = true;
         }
         
@@ -250,7 +250,7 @@ namespace PhoneHelper
         
         private void txtOrigin_LostFocus(object sender, EventArgs e)
         {
-            oriSelStar = this.txtOrigin.SelectionStart;
+            oriSelStart = this.txtOrigin.SelectionStart;
             preFocused = false;
         }
        
