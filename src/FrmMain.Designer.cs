@@ -378,7 +378,7 @@ namespace PhoneHelper
             this.Menu = this.mainMenu1;
             this.Name = "FrmMain";
             this.Text = "PhoneHelper";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
             this.ResumeLayout(false);
         }
     }

@@ -53,7 +53,7 @@ namespace PhoneHelper
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             MinimizeBox = false;
 
