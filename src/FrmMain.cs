@@ -270,8 +270,7 @@ namespace PhoneHelper
             if (number.Equals(string.Empty))
                 return;
 
-            Phone m_objphone = new Phone();
-            m_objphone.Talk(labNo.Text);
+            new Phone().Talk(number);
         }
              
         private void menuItem4_Click(object sender, EventArgs e)
@@ -282,10 +281,9 @@ namespace PhoneHelper
         private void menuItem3_Click(object sender, EventArgs e)
         {
             // Setup Pre-stored Number
-            FrmSetup frmsetup = new FrmSetup();
             // Show does not wait for the setup form, so the list is not refreshed. The reload menu
             // item refreshes it.
-            frmsetup.Show();
+            new FrmSetup().Show();
         }
 
         private void lbPreStore_SelectedIndexChanged(object sender, EventArgs e)

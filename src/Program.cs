@@ -15,13 +15,11 @@ namespace PhoneHelper
             // form opens.
             if (args.Length > 0)
             {
-                FrmMain frm = new FrmMain(args);
-                Application.Run(frm);
+                Application.Run(new FrmMain(args));
             }
             else
             {
-                FrmSetup frm = new FrmSetup();
-                Application.Run(frm);
+                Application.Run(new FrmSetup());
             }
         }
     }
